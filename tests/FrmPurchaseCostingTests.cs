@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -52,6 +53,45 @@ namespace EvtaDor.BizPeri.Client.WinUI.Tests
 				GridColumnStylesCollection columns = grid.TableStyles[0].GridColumnStyles;
 				Assert.Equal(7, columns.Count);
 				Assert.Equal(new string[] { "单价" }, columns.Cast<DataGridColumnStyle>().Where(c => !c.ReadOnly).Select(c => c.HeaderText).ToArray());
+			}
+		}
+
+		/// <summary>
+		/// Calls one of a control's protected On... methods, as Windows Forms does for a key or a focus change.
+		/// </summary>
+		private static void Raise(Control control, string method, EventArgs e)
+		{
+			typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e });
+		}
+
+		/// <summary>
+		/// J2: an amount box takes a positive number, refuses letters, a minus and a second point, and
+		/// shows two decimals when left, cut and not rounded, with no group separator; an empty box shows zero.
+		/// </summary>
+		[Fact]
+		public void EntersTheCostingData()
+		{
+			using (FrmPurchaseCosting form = new FrmPurchaseCosting())
+			{
+				TextBox fee = Find<TextBox>(form, "txtCustom");
+				fee.Text = "1234.5";
+				foreach (char key in "a-.")
+				{
+					KeyPressEventArgs press = new KeyPressEventArgs(key);
+					Raise(fee, "OnKeyPress", press);
+					Assert.True(press.Handled, "refused: " + key);
+				}
+				KeyPressEventArgs digit = new KeyPressEventArgs('7');
+				Raise(fee, "OnKeyPress", digit);
+				Assert.False(digit.Handled);
+
+				fee.Text = "1234.567";
+				Raise(fee, "OnLeave", EventArgs.Empty);
+				Assert.Equal("1234.56", fee.Text);
+
+				fee.Text = "";
+				Raise(fee, "OnLeave", EventArgs.Empty);
+				Assert.Equal("0.00", fee.Text);
 			}
 		}
 	}
