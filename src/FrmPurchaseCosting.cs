@@ -43,7 +43,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 		/// </summary>
 		private Infoking.BizPeri.Windows.Control.IKDataGridEx dgProduct;
 		private Infoking.BizPeri.Windows.Control.IKNumericTextBox txtMoney;
-		private Infoking.Common.Windows.Control.IKLabel lbOutDepotBillNo;
+		private Infoking.Common.Windows.Control.IKLabel lbMoney;
 		private Infoking.Common.Windows.Control.IKLabel ikLabel3;
 		private Infoking.Common.Windows.Control.IKLabel ikLabel5;
 		private Infoking.Common.Windows.Control.IKLabel ikLabel6;
@@ -70,7 +70,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 		private Infoking.BizPeri.Windows.Control.IKNumericTextBox txtCustom;
 		private Infoking.BizPeri.Windows.Control.IKNumericTextBox txtcount;
 		private Infoking.BizPeri.Windows.Control.IKNumericTextBox txttax;
-		private Infoking.BizPeri.Windows.Control.IKTextButton tbOutDepotBillNo;
+		private Infoking.BizPeri.Windows.Control.IKTextButton tbInvoiceNo;
 		#endregion
 		/// <summary>
 		/// Holds components that need disposal with the form, such as ikGradualLabel1, which is
@@ -158,8 +158,8 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.ikLabel6 = new Infoking.Common.Windows.Control.IKLabel();
 			this.ikLabel5 = new Infoking.Common.Windows.Control.IKLabel();
 			this.txtMoney = new Infoking.BizPeri.Windows.Control.IKNumericTextBox();
-			this.tbOutDepotBillNo = new Infoking.BizPeri.Windows.Control.IKTextButton();
-			this.lbOutDepotBillNo = new Infoking.Common.Windows.Control.IKLabel();
+			this.tbInvoiceNo = new Infoking.BizPeri.Windows.Control.IKTextButton();
+			this.lbMoney = new Infoking.Common.Windows.Control.IKLabel();
 			this.ikLabel3 = new Infoking.Common.Windows.Control.IKLabel();
 			this.txtComment = new Infoking.Common.Windows.Control.IKTextBox();
 			this.lbSendAddr = new Infoking.Common.Windows.Control.IKLabel();
@@ -393,8 +393,8 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.ikGroupBox1.Controls.Add(this.ikLabel6);
 			this.ikGroupBox1.Controls.Add(this.ikLabel5);
 			this.ikGroupBox1.Controls.Add(this.txtMoney);
-			this.ikGroupBox1.Controls.Add(this.tbOutDepotBillNo);
-			this.ikGroupBox1.Controls.Add(this.lbOutDepotBillNo);
+			this.ikGroupBox1.Controls.Add(this.tbInvoiceNo);
+			this.ikGroupBox1.Controls.Add(this.lbMoney);
 			this.ikGroupBox1.Controls.Add(this.ikLabel3);
 			this.ikGroupBox1.FlatStyle = System.Windows.Forms.FlatStyle.System;
 			this.ikGroupBox1.Font = new System.Drawing.Font("SimSun", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(134)));
@@ -635,26 +635,26 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.txtMoney.Text = "0.00";
 			this.txtMoney.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
-			// tbOutDepotBillNo
+			// tbInvoiceNo
 			// 
-			this.tbOutDepotBillNo.BackColor = System.Drawing.SystemColors.Control;
-			this.tbOutDepotBillNo.ButtonVisible = false;
-			this.tbOutDepotBillNo.Font = new System.Drawing.Font("SimSun", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(134)));
-			this.tbOutDepotBillNo.Location = new System.Drawing.Point(88, 20);
-			this.tbOutDepotBillNo.Name = "tbOutDepotBillNo";
-			this.tbOutDepotBillNo.ReadOnly = false;
-			this.tbOutDepotBillNo.Size = new System.Drawing.Size(264, 23);
-			this.tbOutDepotBillNo.TabIndex = 1;
+			this.tbInvoiceNo.BackColor = System.Drawing.SystemColors.Control;
+			this.tbInvoiceNo.ButtonVisible = false;
+			this.tbInvoiceNo.Font = new System.Drawing.Font("SimSun", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(134)));
+			this.tbInvoiceNo.Location = new System.Drawing.Point(88, 20);
+			this.tbInvoiceNo.Name = "tbInvoiceNo";
+			this.tbInvoiceNo.ReadOnly = false;
+			this.tbInvoiceNo.Size = new System.Drawing.Size(264, 23);
+			this.tbInvoiceNo.TabIndex = 1;
 			// 
-			// lbOutDepotBillNo
+			// lbMoney
 			// 
-			this.lbOutDepotBillNo.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.lbOutDepotBillNo.Location = new System.Drawing.Point(12, 116);
-			this.lbOutDepotBillNo.Name = "lbOutDepotBillNo";
-			this.lbOutDepotBillNo.Size = new System.Drawing.Size(80, 16);
-			this.lbOutDepotBillNo.TabIndex = 14;
-			this.lbOutDepotBillNo.Text = "货款合计：";
-			this.lbOutDepotBillNo.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.lbMoney.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.lbMoney.Location = new System.Drawing.Point(12, 116);
+			this.lbMoney.Name = "lbMoney";
+			this.lbMoney.Size = new System.Drawing.Size(80, 16);
+			this.lbMoney.TabIndex = 14;
+			this.lbMoney.Text = "货款合计：";
+			this.lbMoney.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
 			// ikLabel3
 			// 

@@ -46,7 +46,7 @@ namespace EvtaDor.BizPeri.Client.WinUI.Tests
 				Assert.Equal(new string[] { "Modify", "Empty", "Submit", "SepTwo", "Print" }, shown);
 
 				Assert.True(Find<IKTextButton>(form, "tbNo").ButtonVisible);
-				Assert.False(Find<IKTextButton>(form, "tbOutDepotBillNo").ButtonVisible);
+				Assert.False(Find<IKTextButton>(form, "tbInvoiceNo").ButtonVisible);
 
 				DataGrid grid = Find<DataGrid>(form, "dgProduct");
 				Assert.Equal("采购成本", grid.CaptionText);
