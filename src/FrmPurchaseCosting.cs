@@ -22,12 +22,12 @@ namespace EvtaDor.BizPeri.Client.WinUI
 		private Infoking.BizPeri.Windows.Control.IKDateTimeText dtLastModDate;
 		private Infoking.Common.Windows.Control.IKLabel ikLabel4;
 		private Infoking.Common.Windows.Control.IKTextBox txtlastModUser;
-		private Infoking.Common.Windows.Control.IKTextBox txtShortName;
+		private Infoking.Common.Windows.Control.IKTextBox txtPackingListNo;
 		private Infoking.Common.Windows.Control.IKLabel ikLabel2;
 		private Infoking.Common.Windows.Control.IKGroupBox ikGroupBox1;
 		private Infoking.Common.Windows.Control.IKButton btnCostCounting;
 		private Infoking.Common.Windows.Control.IKTextBox txtComment;
-		private Infoking.Common.Windows.Control.IKLabel lbSendAddr;
+		private Infoking.Common.Windows.Control.IKLabel lbComment;
 		private Infoking.BizPeri.Windows.Control.IKDateTimeText dtAssessDate;
 		private Infoking.Common.Windows.Control.IKLabel ikLabel9;
 		private Infoking.Common.Windows.Control.IKTextBox txtAssessor;
@@ -135,7 +135,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.dtLastModDate = new Infoking.BizPeri.Windows.Control.IKDateTimeText();
 			this.ikLabel4 = new Infoking.Common.Windows.Control.IKLabel();
 			this.txtlastModUser = new Infoking.Common.Windows.Control.IKTextBox();
-			this.txtShortName = new Infoking.Common.Windows.Control.IKTextBox();
+			this.txtPackingListNo = new Infoking.Common.Windows.Control.IKTextBox();
 			this.ikLabel2 = new Infoking.Common.Windows.Control.IKLabel();
 			this.ikGroupBox1 = new Infoking.Common.Windows.Control.IKGroupBox();
 			this.btnCostCounting = new Infoking.Common.Windows.Control.IKButton();
@@ -162,7 +162,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.lbMoney = new Infoking.Common.Windows.Control.IKLabel();
 			this.ikLabel3 = new Infoking.Common.Windows.Control.IKLabel();
 			this.txtComment = new Infoking.Common.Windows.Control.IKTextBox();
-			this.lbSendAddr = new Infoking.Common.Windows.Control.IKLabel();
+			this.lbComment = new Infoking.Common.Windows.Control.IKLabel();
 			this.dtAssessDate = new Infoking.BizPeri.Windows.Control.IKDateTimeText();
 			this.ikLabel9 = new Infoking.Common.Windows.Control.IKLabel();
 			this.txtAssessor = new Infoking.Common.Windows.Control.IKTextBox();
@@ -198,11 +198,11 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.ikPanel2.Controls.Add(this.dtLastModDate);
 			this.ikPanel2.Controls.Add(this.ikLabel4);
 			this.ikPanel2.Controls.Add(this.txtlastModUser);
-			this.ikPanel2.Controls.Add(this.txtShortName);
+			this.ikPanel2.Controls.Add(this.txtPackingListNo);
 			this.ikPanel2.Controls.Add(this.ikLabel2);
 			this.ikPanel2.Controls.Add(this.ikGroupBox1);
 			this.ikPanel2.Controls.Add(this.txtComment);
-			this.ikPanel2.Controls.Add(this.lbSendAddr);
+			this.ikPanel2.Controls.Add(this.lbComment);
 			this.ikPanel2.Controls.Add(this.dtAssessDate);
 			this.ikPanel2.Controls.Add(this.ikLabel9);
 			this.ikPanel2.Controls.Add(this.txtAssessor);
@@ -350,14 +350,14 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.txtlastModUser.TabIndex = 11;
 			this.txtlastModUser.TabStop = false;
 			// 
-			// txtShortName
+			// txtPackingListNo
 			// 
-			this.txtShortName.Location = new System.Drawing.Point(348, 8);
-			this.txtShortName.Name = "txtShortName";
-			this.txtShortName.ReadOnly = true;
-			this.txtShortName.Size = new System.Drawing.Size(144, 25);
-			this.txtShortName.TabIndex = 3;
-			this.txtShortName.TabStop = false;
+			this.txtPackingListNo.Location = new System.Drawing.Point(348, 8);
+			this.txtPackingListNo.Name = "txtPackingListNo";
+			this.txtPackingListNo.ReadOnly = true;
+			this.txtPackingListNo.Size = new System.Drawing.Size(144, 25);
+			this.txtPackingListNo.TabIndex = 3;
+			this.txtPackingListNo.TabStop = false;
 			// 
 			// ikLabel2
 			// 
@@ -677,15 +677,15 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.txtComment.TabIndex = 9;
 			this.txtComment.TabStop = false;
 			// 
-			// lbSendAddr
+			// lbComment
 			// 
-			this.lbSendAddr.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.lbSendAddr.Location = new System.Drawing.Point(4, 68);
-			this.lbSendAddr.Name = "lbSendAddr";
-			this.lbSendAddr.Size = new System.Drawing.Size(80, 16);
-			this.lbSendAddr.TabIndex = 8;
-			this.lbSendAddr.Text = "入库备注：";
-			this.lbSendAddr.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.lbComment.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.lbComment.Location = new System.Drawing.Point(4, 68);
+			this.lbComment.Name = "lbComment";
+			this.lbComment.Size = new System.Drawing.Size(80, 16);
+			this.lbComment.TabIndex = 8;
+			this.lbComment.Text = "入库备注：";
+			this.lbComment.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
 			// dtAssessDate
 			// 
