@@ -24,7 +24,7 @@ namespace EvtaDor.BizPeri.Client.WinUI.Tests
 		}
 
 		/// <summary>
-		/// J1: the screen opens with its title, icon, fee boxes, toolbar and grid as the form sets them.
+		/// The screen opens with its title, icon, fee boxes, toolbar and grid as the form sets them.
 		/// </summary>
 		[Fact]
 		public void OpensTheScreen()
@@ -65,7 +65,7 @@ namespace EvtaDor.BizPeri.Client.WinUI.Tests
 		}
 
 		/// <summary>
-		/// J2: an amount box takes a positive number, refuses letters, a minus and a second point, and
+		/// An amount box takes a positive number, refuses letters, a minus and a second point, and
 		/// shows two decimals when left, cut and not rounded, with no group separator; an empty box shows zero.
 		/// </summary>
 		[Fact]
